@@ -658,6 +658,243 @@ namespace Xam16P_S
 					_MenuTResultExp.Click += obj;
 			}
 		}
+		internal virtual System.Windows.Forms.ListBox lboxTResult {
+			get { return _lboxTResult; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set {
+				_lboxTResult = value;
+			}
+		}
+		private System.Windows.Forms.Button _btnDaigakuA;
+		private System.Windows.Forms.Label _lblDaigaku50;
+		private System.Windows.Forms.Label _Label44;
+		private System.Windows.Forms.Label _Label43;
+		private System.Windows.Forms.ListBox _lboxJKTiiki;
+		private System.Windows.Forms.Panel _pnlTiiki;
+		private System.Windows.Forms.Button _btnTiiki鹿児島;
+		private System.Windows.Forms.Button _btnTiiki沖縄;
+		private System.Windows.Forms.Button _btnTiiki宮崎;
+		private System.Windows.Forms.Button _btnTiiki大分;
+		private System.Windows.Forms.Button _btnTiiki熊本;
+		private System.Windows.Forms.Button _btnTiiki長崎;
+		private System.Windows.Forms.Button _btnTiiki佐賀;
+		private System.Windows.Forms.Button _btnTiiki福岡;
+		private System.Windows.Forms.Button _btnTiiki高知;
+		private System.Windows.Forms.Button _btnTiiki愛媛;
+		private System.Windows.Forms.Button _btnTiiki香川;
+		private System.Windows.Forms.Button _btnTiiki徳島;
+		private System.Windows.Forms.Button _btnTiiki山口;
+		private System.Windows.Forms.Button _btnTiiki広島;
+		private System.Windows.Forms.Button _btnTiiki岡山;
+		private System.Windows.Forms.Button _btnTiiki島根;
+		private System.Windows.Forms.Button _btnTiiki鳥取;
+		private System.Windows.Forms.Button _btnTiiki和歌山;
+		private System.Windows.Forms.Button _btnTiiki奈良;
+		private System.Windows.Forms.Button _btnTiiki兵庫;
+		private System.Windows.Forms.Button _btnTiiki大阪;
+		private System.Windows.Forms.Button _btnTiiki京都;
+		private System.Windows.Forms.Button _btnTiiki滋賀;
+		private System.Windows.Forms.Button _btnTiiki三重;
+		private System.Windows.Forms.Button _btnTiiki愛知;
+		private System.Windows.Forms.Button _btnTiiki静岡;
+		private System.Windows.Forms.Button _btnTiiki岐阜;
+		private System.Windows.Forms.Button _btnTiiki長野;
+		private System.Windows.Forms.Button _btnTiiki山梨;
+		private System.Windows.Forms.Button _btnTiiki福井;
+		private System.Windows.Forms.Button _btnTiiki石川;
+		private System.Windows.Forms.Button _btnTiiki富山;
+		private System.Windows.Forms.Button _btnTiiki新潟;
+		private System.Windows.Forms.Button _btnTiiki神奈川;
+		private System.Windows.Forms.Button _btnTiiki東京;
+		private System.Windows.Forms.Button _btnTiiki千葉;
+		private System.Windows.Forms.Button _btnTiiki埼玉;
+		private System.Windows.Forms.Button _btnTiiki群馬;
+		private System.Windows.Forms.Button _btnTiiki栃木;
+		private System.Windows.Forms.Button _btnTiiki茨城;
+		private System.Windows.Forms.Button _btnTiiki山形;
+		private System.Windows.Forms.Button _btnTiiki福島;
+		private System.Windows.Forms.Button _btnTiiki宮城;
+		private System.Windows.Forms.Button _btnTiiki岩手;
+		private System.Windows.Forms.Button _btnTiiki秋田;
+		private System.Windows.Forms.Button _btnTiiki青森;
+		private System.Windows.Forms.Button _btnTiiki北海道;
+		private System.Windows.Forms.Label _lblTiiki;
+		private System.Windows.Forms.CheckBox _chkJKNendo2016;
+		private System.Windows.Forms.Button _btnJKOption;
+		private System.Windows.Forms.MenuItem _MenuTResultExp;
+		private System.Windows.Forms.ListBox _lboxTResult;
+
+		private void InitializeComponent()
+		{
+			this.lblDaigaku50 = new System.Windows.Forms.Label();
+			this.btnDaigakuA = new System.Windows.Forms.Button();
+			this.chkJKNendo2016 = new System.Windows.Forms.CheckBox();
+			this.btnJKOption = new System.Windows.Forms.Button();
+			this.Label43 = new System.Windows.Forms.Label();
+			this.lboxJKTiiki = new System.Windows.Forms.ListBox();
+			this.Label44 = new System.Windows.Forms.Label();
+			this.lboxTResult = new System.Windows.Forms.ListBox();
+			this.pnlTiiki = new System.Windows.Forms.Panel();
+			this.lblTiiki = new System.Windows.Forms.Label();
+			this.MenuTResultExp = new System.Windows.Forms.MenuItem();
+			this.SuspendLayout();
+			//
+			// lblDaigaku50
+			//
+			this.lblDaigaku50.AutoSize = true;
+			this.lblDaigaku50.Location = new System.Drawing.Point(12, 15);
+			this.lblDaigaku50.Name = "lblDaigaku50";
+			this.lblDaigaku50.Text = "大学名（50音）";
+			//
+			// btnDaigakuA
+			//
+			this.btnDaigakuA.Location = new System.Drawing.Point(130, 10);
+			this.btnDaigakuA.Name = "btnDaigakuA";
+			this.btnDaigakuA.Size = new System.Drawing.Size(40, 25);
+			this.btnDaigakuA.Text = "ア";
+			//
+			// chkJKNendo2016
+			//
+			this.chkJKNendo2016.AutoSize = true;
+			this.chkJKNendo2016.Location = new System.Drawing.Point(12, 45);
+			this.chkJKNendo2016.Name = "chkJKNendo2016";
+			this.chkJKNendo2016.Text = "2016年度";
+			//
+			// btnJKOption
+			//
+			this.btnJKOption.Location = new System.Drawing.Point(130, 42);
+			this.btnJKOption.Name = "btnJKOption";
+			this.btnJKOption.Size = new System.Drawing.Size(90, 25);
+			this.btnJKOption.Text = "オプション";
+			//
+			// Label43
+			//
+			this.Label43.AutoSize = true;
+			this.Label43.Location = new System.Drawing.Point(12, 80);
+			this.Label43.Name = "Label43";
+			this.Label43.Text = "地域条件";
+			//
+			// lboxJKTiiki
+			//
+			this.lboxJKTiiki.Location = new System.Drawing.Point(12, 100);
+			this.lboxJKTiiki.Name = "lboxJKTiiki";
+			this.lboxJKTiiki.Size = new System.Drawing.Size(208, 160);
+			//
+			// Label44
+			//
+			this.Label44.AutoSize = true;
+			this.Label44.Location = new System.Drawing.Point(240, 15);
+			this.Label44.Name = "Label44";
+			this.Label44.Text = "検索結果";
+			//
+			// lboxTResult
+			//
+			this.lboxTResult.Location = new System.Drawing.Point(240, 35);
+			this.lboxTResult.Name = "lboxTResult";
+			this.lboxTResult.Size = new System.Drawing.Size(520, 225);
+			//
+			// pnlTiiki
+			//
+			this.pnlTiiki.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.pnlTiiki.Controls.Add(this.lblTiiki);
+			this.pnlTiiki.Location = new System.Drawing.Point(12, 275);
+			this.pnlTiiki.Name = "pnlTiiki";
+			this.pnlTiiki.Size = new System.Drawing.Size(748, 180);
+			this.pnlTiiki.Visible = false;
+			//
+			// lblTiiki
+			//
+			this.lblTiiki.AutoSize = true;
+			this.lblTiiki.Location = new System.Drawing.Point(4, 4);
+			this.lblTiiki.Name = "lblTiiki";
+			this.lblTiiki.Text = "地域";
+			//
+			// btnTiiki北海道 … btnTiiki沖縄
+			//
+			this.btnTiiki北海道 = this.NewTiikiButton("北海道");
+			this.btnTiiki青森 = this.NewTiikiButton("青森");
+			this.btnTiiki岩手 = this.NewTiikiButton("岩手");
+			this.btnTiiki宮城 = this.NewTiikiButton("宮城");
+			this.btnTiiki秋田 = this.NewTiikiButton("秋田");
+			this.btnTiiki山形 = this.NewTiikiButton("山形");
+			this.btnTiiki福島 = this.NewTiikiButton("福島");
+			this.btnTiiki茨城 = this.NewTiikiButton("茨城");
+			this.btnTiiki栃木 = this.NewTiikiButton("栃木");
+			this.btnTiiki群馬 = this.NewTiikiButton("群馬");
+			this.btnTiiki埼玉 = this.NewTiikiButton("埼玉");
+			this.btnTiiki千葉 = this.NewTiikiButton("千葉");
+			this.btnTiiki東京 = this.NewTiikiButton("東京");
+			this.btnTiiki神奈川 = this.NewTiikiButton("神奈川");
+			this.btnTiiki新潟 = this.NewTiikiButton("新潟");
+			this.btnTiiki富山 = this.NewTiikiButton("富山");
+			this.btnTiiki石川 = this.NewTiikiButton("石川");
+			this.btnTiiki福井 = this.NewTiikiButton("福井");
+			this.btnTiiki山梨 = this.NewTiikiButton("山梨");
+			this.btnTiiki長野 = this.NewTiikiButton("長野");
+			this.btnTiiki岐阜 = this.NewTiikiButton("岐阜");
+			this.btnTiiki静岡 = this.NewTiikiButton("静岡");
+			this.btnTiiki愛知 = this.NewTiikiButton("愛知");
+			this.btnTiiki三重 = this.NewTiikiButton("三重");
+			this.btnTiiki滋賀 = this.NewTiikiButton("滋賀");
+			this.btnTiiki京都 = this.NewTiikiButton("京都");
+			this.btnTiiki大阪 = this.NewTiikiButton("大阪");
+			this.btnTiiki兵庫 = this.NewTiikiButton("兵庫");
+			this.btnTiiki奈良 = this.NewTiikiButton("奈良");
+			this.btnTiiki和歌山 = this.NewTiikiButton("和歌山");
+			this.btnTiiki鳥取 = this.NewTiikiButton("鳥取");
+			this.btnTiiki島根 = this.NewTiikiButton("島根");
+			this.btnTiiki岡山 = this.NewTiikiButton("岡山");
+			this.btnTiiki広島 = this.NewTiikiButton("広島");
+			this.btnTiiki山口 = this.NewTiikiButton("山口");
+			this.btnTiiki徳島 = this.NewTiikiButton("徳島");
+			this.btnTiiki香川 = this.NewTiikiButton("香川");
+			this.btnTiiki愛媛 = this.NewTiikiButton("愛媛");
+			this.btnTiiki高知 = this.NewTiikiButton("高知");
+			this.btnTiiki福岡 = this.NewTiikiButton("福岡");
+			this.btnTiiki佐賀 = this.NewTiikiButton("佐賀");
+			this.btnTiiki長崎 = this.NewTiikiButton("長崎");
+			this.btnTiiki熊本 = this.NewTiikiButton("熊本");
+			this.btnTiiki大分 = this.NewTiikiButton("大分");
+			this.btnTiiki宮崎 = this.NewTiikiButton("宮崎");
+			this.btnTiiki鹿児島 = this.NewTiikiButton("鹿児島");
+			this.btnTiiki沖縄 = this.NewTiikiButton("沖縄");
+			//
+			// MenuTResultExp
+			//
+			this.MenuTResultExp.Text = "結果出力(&E)...";
+			//
+			// frmMain
+			//
+			this.ClientSize = new System.Drawing.Size(772, 467);
+			this.Controls.Add(this.lblDaigaku50);
+			this.Controls.Add(this.btnDaigakuA);
+			this.Controls.Add(this.chkJKNendo2016);
+			this.Controls.Add(this.btnJKOption);
+			this.Controls.Add(this.Label43);
+			this.Controls.Add(this.lboxJKTiiki);
+			this.Controls.Add(this.Label44);
+			this.Controls.Add(this.lboxTResult);
+			this.Controls.Add(this.pnlTiiki);
+			this.Menu = new System.Windows.Forms.MainMenu(new System.Windows.Forms.MenuItem[] {
+				new System.Windows.Forms.MenuItem("ツール(&T)", new System.Windows.Forms.MenuItem[] { this.MenuTResultExp })});
+			this.Name = "frmMain";
+			this.Text = "Xam16P_S";
+			this.ResumeLayout(false);
+			this.PerformLayout();
+		}
+
+		// 地域ボタンを pnlTiiki の lblTiiki の下に 10 列で並べる
+		private System.Windows.Forms.Button NewTiikiButton(string name)
+		{
+			int i = this.pnlTiiki.Controls.Count - 1;
+			System.Windows.Forms.Button btn = new System.Windows.Forms.Button();
+			btn.Location = new System.Drawing.Point(4 + (i % 10) * 74, 24 + (i / 10) * 30);
+			btn.Name = "btnTiiki" + name;
+			btn.Size = new System.Drawing.Size(70, 26);
+			btn.Text = name;
+			this.pnlTiiki.Controls.Add(btn);
+			return btn;
+		}
 		#endregion
 	}
 }
